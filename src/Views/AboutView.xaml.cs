@@ -1,0 +1,78 @@
+using Common.About.ViewModel;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Common.About.Views
+{
+    public partial class AboutView : Photolemur.UI.Controls.CustomWindow, IAboutView
+    {
+        #region Fields
+
+        /// <summary>
+        /// Bound as DataContext in the constructor; the view never replaces it afterwards.
+        /// </summary>
+        protected readonly AboutViewModel _aboutViewModel;
+
+        #endregion
+
+        #region Constructor
+
+        public AboutView()
+        {
+            this.InitializeComponent();
+            // Created after InitializeComponent, so the XAML bindings resolve once DataContext is
+            // assigned below.
+            this._aboutViewModel = new AboutViewModel();
+            this.DataContext = this._aboutViewModel;
+        }
+
+        #endregion
+
+        #region Interface Implementation
+
+        /// <summary>
+        /// Explicit implementation so callers holding IAboutView get the modal Window.ShowDialog
+        /// without its bool? result.
+        /// </summary>
+        void IAboutView.ShowDialog() => base.ShowDialog();
+
+        #endregion
+
+        #region Handlers
+        
+        /// <summary>
+        /// Each list entry's Button carries its PersonItem as DataContext through the ItemTemplate.
+        /// </summary>
+        private void HyperlinkButton_OnClick(object sender, RoutedEventArgs e)
+        {
+            if (!(sender is Button hyperLinkButton))
+            {
+                return;
+            }
+
+            if (!(hyperLinkButton.DataContext is Common.About.DataModels.PersonItem person))
+            {
+                return;
+            }
+
+            string uid = person.UID;
+            // UID values must match the ids built in AboutModel.Init; any other UID does nothing.
+            switch (uid)
+            {
+                case "Questions":
+                    System.Diagnostics.Process.Start("https://support.example/support");
+                    break;
+                case "Partnership":
+                    System.Diagnostics.Process.Start("mailto:contact@vendor.example");
+                    break;
+                default:
+                    {
+                        return;
+                    }
+            }
+        }
+
+        #endregion
+    }
+
+}
