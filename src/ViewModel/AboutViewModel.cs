@@ -27,11 +27,11 @@ namespace Common.About.ViewModel
         #region Properties
 
         /// <summary>
-        /// The getter always returns a fixed title, so the value stored by the setter never reaches
-        /// the bindings.
+        /// The application's name as Init sets it from the model, shown in the title bar and the
+        /// heading.
         /// </summary>
         public string AppName {
-            get { return "Photolemur Creative Edition"; }
+            get { return _appName; }
             // Null assignments are ignored, so a null from the model leaves the previous value and
             // raises no change.
             set

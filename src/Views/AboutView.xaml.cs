@@ -1,6 +1,7 @@
 using Common.About.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace Common.About.Views
 {
@@ -39,7 +40,34 @@ namespace Common.About.Views
         #endregion
 
         #region Handlers
-        
+
+        /// <summary>
+        /// The template's title bar: the window moves when it is dragged there with the left button.
+        /// </summary>
+        private void OnMouseDown(object sender, MouseButtonEventArgs e)
+        {
+            if (e.LeftButton == MouseButtonState.Pressed)
+            {
+                this.DragMove();
+            }
+        }
+
+        /// <summary>
+        /// Callers open the dialog through IAboutView and can't hand it an owner, so CenterOwner
+        /// finds none: centre the window on its Owner, else on the application's main window.
+        /// </summary>
+        private void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            Window owner = this.Owner ?? Application.Current?.MainWindow;
+            if (owner == null || owner == this)
+            {
+                return;
+            }
+
+            this.Left = owner.Left + (owner.ActualWidth - this.ActualWidth) / 2;
+            this.Top = owner.Top + (owner.ActualHeight - this.ActualHeight) / 2;
+        }
+
         /// <summary>
         /// Each list entry's Button carries its PersonItem as DataContext through the ItemTemplate.
         /// </summary>
