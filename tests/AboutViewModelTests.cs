@@ -1,7 +1,6 @@
 using Common.About.ViewModel;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Reflection;
 using Xunit;
 
