@@ -1,3 +1,4 @@
+using Common.About.DataModels;
 using Common.About.ViewModel;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -50,7 +51,7 @@ namespace Common.About.Tests
         public void SettersStoreNewValuesAndRaiseTheirNames()
         {
             var viewModel = new AboutViewModel();
-            var persons = new ObservableCollection<Common.About.DataModels.PersonItem>();
+            var persons = new ObservableCollection<PersonItem>();
             List<string> names = RecordChanges(viewModel);
 
             viewModel.AppName = "Name";

@@ -1,3 +1,4 @@
+using Common.About.DataModels;
 using Common.About.Models;
 using Common.MVVM;
 using System.Collections.ObjectModel;
@@ -12,7 +13,7 @@ namespace Common.About.ViewModel
         string _version;
         string _appName;
 
-        ObservableCollection<Common.About.DataModels.PersonItem> _personsCollection;
+        ObservableCollection<PersonItem> _personsCollection;
 
         #endregion
 
@@ -59,7 +60,7 @@ namespace Common.About.ViewModel
         /// <summary>
         /// Null is rejected, so the list stays null only if the model never supplies entries.
         /// </summary>
-        public ObservableCollection<Common.About.DataModels.PersonItem> PersonsCollection
+        public ObservableCollection<PersonItem> PersonsCollection
         {
             get { return _personsCollection; }
             set {
@@ -93,7 +94,7 @@ namespace Common.About.ViewModel
 
             // Copied into a new ObservableCollection so the view works on its own list, not the
             // model's enumerable.
-            this.PersonsCollection = new ObservableCollection<Common.About.DataModels.PersonItem>(personsCollection);
+            this.PersonsCollection = new ObservableCollection<PersonItem>(personsCollection);
         }
         #endregion
     }

@@ -1,3 +1,4 @@
+using Common.About.DataModels;
 using Common.About.ViewModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -78,7 +79,7 @@ namespace Common.About.Views
                 return;
             }
 
-            if (!(hyperLinkButton.DataContext is Common.About.DataModels.PersonItem person))
+            if (!(hyperLinkButton.DataContext is PersonItem person))
             {
                 return;
             }
