@@ -84,9 +84,8 @@ namespace Common.About.Views
                 return;
             }
 
-            string uid = person.UID;
             // UID values must match the ids built in AboutModel.Init; any other UID does nothing.
-            switch (uid)
+            switch (person.UID)
             {
                 case "Questions":
                     System.Diagnostics.Process.Start("https://support.example/support");
@@ -95,9 +94,7 @@ namespace Common.About.Views
                     System.Diagnostics.Process.Start("mailto:contact@vendor.example");
                     break;
                 default:
-                    {
-                        return;
-                    }
+                    return;
             }
         }
 
