@@ -42,8 +42,7 @@ namespace Common.About.Models
         /// to the view model.
         /// </summary>
         public string GetName()
-            => AppTools.GetAssemblyTitle()?
-            .ToUpper();
+            => AppTools.GetAssemblyTitle()?.ToUpper();
 
         /// <summary>
         /// Runs once from the constructor, so captions use the language active when the model is

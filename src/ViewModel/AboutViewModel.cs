@@ -63,8 +63,8 @@ namespace Common.About.ViewModel
         public ObservableCollection<PersonItem> PersonsCollection
         {
             get { return _personsCollection; }
-            set {
-                
+            set
+            {
                 if (value != null)
                 {
                     _personsCollection = value;
